@@ -1,6 +1,7 @@
 using PELDEBEX.Client.Entity;
 using PELDEBEX.ServerCluster.Common;
 using PELDEBEX.Client.Framework.Main.BusinessPanel.EventArgs;
+using PELDEBEX.Client.Framework.Main.BusinessPanel.Interfaces;
 
 namespace PELDEBEX.Client.Entity
 {

@@ -1,0 +1,7 @@
+namespace PELDEBEX.ServerCluster.Common
+{
+    public enum EntityType
+    {
+        DMS_CATEGORY_MASTER
+    }
+}
